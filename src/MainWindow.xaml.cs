@@ -8,6 +8,14 @@ namespace Free_Unit_Converter
     public partial class MainWindow
     {
         /// <summary>
+        /// Builds the window from MainWindow.xaml, with no category selected yet.
+        /// </summary>
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
         /// Rebuilds the "from" and "to" unit lists whenever the category selection changes. Each
         /// case number is a position in lbAllUnits, so inserting, removing or reordering a category
         /// there changes which unit list it gets here.
@@ -294,7 +302,7 @@ namespace Free_Unit_Converter
                         this.lbFrom.Items.Add("DVD (2 layer, 2 side)");
                         this.lbFrom.Items.Add("Exabit");
                         this.lbFrom.Items.Add("Exabyte");
-                        this.lbFrom.Items.Add("Exabyte (10^8 bytes)");
+                        this.lbFrom.Items.Add("Exabyte (10^18 bytes)");
                         this.lbFrom.Items.Add("Floppy Disk (3.5,DD)");
                         this.lbFrom.Items.Add("Floppy Disk (3.5,ED)");
                         this.lbFrom.Items.Add("Floppy Disk (3.5,HD)");
@@ -335,7 +343,7 @@ namespace Free_Unit_Converter
                         this.lbTo.Items.Add("DVD (2 layer, 2 side)");
                         this.lbTo.Items.Add("Exabit");
                         this.lbTo.Items.Add("Exabyte");
-                        this.lbTo.Items.Add("Exabyte (10^8 bytes)");
+                        this.lbTo.Items.Add("Exabyte (10^18 bytes)");
                         this.lbTo.Items.Add("Floppy Disk (3.5,DD)");
                         this.lbTo.Items.Add("Floppy Disk (3.5,ED)");
                         this.lbTo.Items.Add("Floppy Disk (3.5,HD)");
