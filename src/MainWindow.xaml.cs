@@ -1,7 +1,4 @@
-using System;
-using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
 
 namespace Free_Unit_Converter
 {
@@ -20,7 +17,7 @@ namespace Free_Unit_Converter
         /// case number is a position in lbAllUnits, so inserting, removing or reordering a category
         /// there changes which unit list it gets here.
         /// </summary>
-        private void lbAllUnits_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        private void lbAllUnits_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // Both lists are emptied first because the cases only ever add items. Without this,
             // each category change would append to the previous category's units.
@@ -31,7 +28,7 @@ namespace Free_Unit_Converter
             // or an item of another type throws here, before any list is refilled.
             // lbAllUnits.SelectedValue is the item itself because no path is used to pick a
             // property.
-            lblUnitName.Text = (((System.Windows.Controls.ListBoxItem)(lbAllUnits.SelectedValue))).Content.ToString();
+            lblUnitName.Text = ((ListBoxItem)lbAllUnits.SelectedValue).Content.ToString();
             // An index with no matching case, such as -1 when nothing is selected, adds nothing
             // and leaves both lists empty.
             switch (lbAllUnits.SelectedIndex)
